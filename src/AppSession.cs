@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Web.WebView2.DevTools.Dom;
+
+namespace Obsalin
+{
+    public class AppSession
+    {
+        public string Code { get; set; }
+        public string Name { get; set; }
+        public string LastProcess { get; set; }
+        public string SearchKeyword { get; set; }
+        public string Category { get; set; }
+        public int TargetLimit { get; set; }
+
+        public bool IsDebug { get; set; }
+        public bool IsLoadImage { get; set; }
+
+        public int Page { get; set; }
+        public int ScrollKe { get; set; }
+        public bool IsProcessing { get; set; }
+        public bool IsStopScroll { get; set; }
+        public AppSettings Cfg { get; set; }
+
+        public List<LeadTarget> Targets { get; set; }
+        public List<Lead> Results { get; set; }
+        public List<Log> Logs { get; set; }
+        public List<string> ListIds { get; set; }
+        public List<string> ListIdsStr { get; set; }
+
+        public int JmlInsert { get; set; }
+        public int JmlUpdate { get; set; }
+        public int JmlIgnored { get; set; }
+
+        public DateTime LastUpdate { get; set; }
+
+        /// <summary>
+        /// Every list starts empty rather than null, and TargetLimit defaults to 10.
+        /// </summary>
+        public AppSession(string code, string name, AppSettings cfg)
+        {
+            Code = code;
+            Name = name;
+            LastProcess = "";
+            SearchKeyword = "";
+            Category = "";
+            TargetLimit = 10;
+            // Each flag parses "0" and compares it with zero, so all four flags start false.
+            IsDebug = Convert.ToInt32($"0") != 0;
+            IsLoadImage = Convert.ToInt32($"0") != 0;
+            // Page and ScrollKe start at 1, while the three counts below start at 0.
+            Page = Convert.ToInt32($"1");
+            ScrollKe = Convert.ToInt32($"1");
+            IsProcessing = Convert.ToInt32($"0") != 0;
+            IsStopScroll = Convert.ToInt32($"0") != 0;
+            Cfg = cfg;
+            Targets = new List<LeadTarget>();
+            Results = new List<Lead>();
+            Logs = new List<Log>();
+            ListIds = new List<string>();
+            ListIdsStr = new List<string>();
+            JmlInsert = Convert.ToInt32($"0");
+            JmlUpdate = Convert.ToInt32($"0");
+            JmlIgnored = Convert.ToInt32($"0");
+            LastUpdate = DateTime.UtcNow;
+        }
+        /// <summary>
+        /// Stores the given list objects themselves rather than copies, so later changes made
+        /// through the caller's references show up here. LastUpdate moves to the current UTC time.
+        /// </summary>
+        public void SetData(List<Lead> results, List<Log> logs)
+        {
+            Results = results;
+            Logs = logs;
+            LastUpdate = DateTime.UtcNow;
+        }
+    }
+}
