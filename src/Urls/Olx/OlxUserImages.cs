@@ -1,0 +1,6 @@
+namespace Obsalin.Urls.Olx
+{
+    public class OlxUserImages
+    {
+    }
+}

@@ -1,0 +1,3 @@
+namespace Obsalin.Urls.Room
+{
+}
