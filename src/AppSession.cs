@@ -45,23 +45,22 @@ namespace Obsalin
             SearchKeyword = "";
             Category = "";
             TargetLimit = 10;
-            // Each flag parses "0" and compares it with zero, so all four flags start false.
-            IsDebug = Convert.ToInt32($"0") != 0;
-            IsLoadImage = Convert.ToInt32($"0") != 0;
+            IsDebug = false;
+            IsLoadImage = false;
             // Page and ScrollKe start at 1, while the three counts below start at 0.
-            Page = Convert.ToInt32($"1");
-            ScrollKe = Convert.ToInt32($"1");
-            IsProcessing = Convert.ToInt32($"0") != 0;
-            IsStopScroll = Convert.ToInt32($"0") != 0;
+            Page = 1;
+            ScrollKe = 1;
+            IsProcessing = false;
+            IsStopScroll = false;
             Cfg = cfg;
             Targets = new List<LeadTarget>();
             Results = new List<Lead>();
             Logs = new List<Log>();
             ListIds = new List<string>();
             ListIdsStr = new List<string>();
-            JmlInsert = Convert.ToInt32($"0");
-            JmlUpdate = Convert.ToInt32($"0");
-            JmlIgnored = Convert.ToInt32($"0");
+            JmlInsert = 0;
+            JmlUpdate = 0;
+            JmlIgnored = 0;
             LastUpdate = DateTime.UtcNow;
         }
         /// <summary>
