@@ -1,9 +1,5 @@
-using Obsalin;
 using Obsalin.Class;
-using Obsalin.Urls.Olx;
-using Obsalin.Urls.Room;
 using System.Diagnostics;
-using System.Linq.Expressions;
 
 namespace Obsalin
 {
