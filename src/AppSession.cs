@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Microsoft.Web.WebView2.DevTools.Dom;
 
 namespace Obsalin
 {
